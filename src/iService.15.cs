@@ -604,5 +604,21 @@ namespace SampleProxy.iService {
             // cancelled individually.
             this.FiltersGroupsGetByIDAsync(filterID, null);
         }
+        
+        /// <remarks/>
+        public void FiltersGroupsGetByIDAsync(string filterID, object userState) {
+            if ((this.FiltersGroupsGetByIDOperationCompleted == null)) {
+                this.FiltersGroupsGetByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnFiltersGroupsGetByIDOperationCompleted);
+            }
+            this.InvokeAsync("FiltersGroupsGetByID", new object[] {
+                        filterID}, this.FiltersGroupsGetByIDOperationCompleted, userState);
+        }
+        
+        private void OnFiltersGroupsGetByIDOperationCompleted(object arg) {
+            if ((this.FiltersGroupsGetByIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.FiltersGroupsGetByIDCompleted(this, new FiltersGroupsGetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -620,5 +620,202 @@ namespace SampleProxy.iService {
                 this.FiltersGroupsGetByIDCompleted(this, new FiltersGroupsGetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedHostAddressValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionIDValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedDomainURLValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://zendatra.com/iService/FiltersGroupsAdd", RequestNamespace="http://zendatra.com/iService", ResponseNamespace="http://zendatra.com/iService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BoolWithErrorsResult FiltersGroupsAdd(string filterName, string segmentID) {
+            object[] results = this.Invoke("FiltersGroupsAdd", new object[] {
+                        filterName,
+                        segmentID});
+            return ((BoolWithErrorsResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void FiltersGroupsAddAsync(string filterName, string segmentID) {
+            this.FiltersGroupsAddAsync(filterName, segmentID, null);
+        }
+        
+        /// <remarks/>
+        public void FiltersGroupsAddAsync(string filterName, string segmentID, object userState) {
+            if ((this.FiltersGroupsAddOperationCompleted == null)) {
+                this.FiltersGroupsAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnFiltersGroupsAddOperationCompleted);
+            }
+            this.InvokeAsync("FiltersGroupsAdd", new object[] {
+                        filterName,
+                        segmentID}, this.FiltersGroupsAddOperationCompleted, userState);
+        }
+        
+        private void OnFiltersGroupsAddOperationCompleted(object arg) {
+            if ((this.FiltersGroupsAddCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.FiltersGroupsAddCompleted(this, new FiltersGroupsAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedHostAddressValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionIDValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedDomainURLValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://zendatra.com/iService/FiltersGroupsModify", RequestNamespace="http://zendatra.com/iService", ResponseNamespace="http://zendatra.com/iService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BoolWithErrorsResult FiltersGroupsModify(string filterID, FiltersGroupsGetByIDResult details) {
+            object[] results = this.Invoke("FiltersGroupsModify", new object[] {
+                        filterID,
+                        details});
+            return ((BoolWithErrorsResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void FiltersGroupsModifyAsync(string filterID, FiltersGroupsGetByIDResult details) {
+            this.FiltersGroupsModifyAsync(filterID, details, null);
+        }
+        
+        /// <remarks/>
+        public void FiltersGroupsModifyAsync(string filterID, FiltersGroupsGetByIDResult details, object userState) {
+            if ((this.FiltersGroupsModifyOperationCompleted == null)) {
+                this.FiltersGroupsModifyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnFiltersGroupsModifyOperationCompleted);
+            }
+            this.InvokeAsync("FiltersGroupsModify", new object[] {
+                        filterID,
+                        details}, this.FiltersGroupsModifyOperationCompleted, userState);
+        }
+        
+        private void OnFiltersGroupsModifyOperationCompleted(object arg) {
+            if ((this.FiltersGroupsModifyCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.FiltersGroupsModifyCompleted(this, new FiltersGroupsModifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedHostAddressValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionIDValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedDomainURLValue")]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute("mailbox", IsNullable=false)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://zendatra.com/iService/MailboxesGetAll", RequestNamespace="http://zendatra.com/iService", ResponseNamespace="http://zendatra.com/iService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public MailboxesList[] MailboxesGetAll() {
+            object[] results = this.Invoke("MailboxesGetAll", new object[0]);
+            return ((MailboxesList[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void MailboxesGetAllAsync() {
+            this.MailboxesGetAllAsync(null);
+        }
+        
+        /// <remarks/>
+        public void MailboxesGetAllAsync(object userState) {
+            if ((this.MailboxesGetAllOperationCompleted == null)) {
+                this.MailboxesGetAllOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMailboxesGetAllOperationCompleted);
+            }
+            this.InvokeAsync("MailboxesGetAll", new object[0], this.MailboxesGetAllOperationCompleted, userState);
+        }
+        
+        private void OnMailboxesGetAllOperationCompleted(object arg) {
+            if ((this.MailboxesGetAllCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MailboxesGetAllCompleted(this, new MailboxesGetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedHostAddressValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionIDValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedDomainURLValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://zendatra.com/iService/MailboxesGetByID", RequestNamespace="http://zendatra.com/iService", ResponseNamespace="http://zendatra.com/iService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public MailboxesGetByIDResult MailboxesGetByID(string mailboxID) {
+            object[] results = this.Invoke("MailboxesGetByID", new object[] {
+                        mailboxID});
+            return ((MailboxesGetByIDResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void MailboxesGetByIDAsync(string mailboxID) {
+            this.MailboxesGetByIDAsync(mailboxID, null);
+        }
+        
+        /// <remarks/>
+        public void MailboxesGetByIDAsync(string mailboxID, object userState) {
+            if ((this.MailboxesGetByIDOperationCompleted == null)) {
+                this.MailboxesGetByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMailboxesGetByIDOperationCompleted);
+            }
+            this.InvokeAsync("MailboxesGetByID", new object[] {
+                        mailboxID}, this.MailboxesGetByIDOperationCompleted, userState);
+        }
+        
+        private void OnMailboxesGetByIDOperationCompleted(object arg) {
+            if ((this.MailboxesGetByIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MailboxesGetByIDCompleted(this, new MailboxesGetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedHostAddressValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionIDValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedDomainURLValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://zendatra.com/iService/MailboxesModify", RequestNamespace="http://zendatra.com/iService", ResponseNamespace="http://zendatra.com/iService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BoolWithErrorsResult MailboxesModify(string mailboxID, MailboxesGetByIDResult details) {
+            object[] results = this.Invoke("MailboxesModify", new object[] {
+                        mailboxID,
+                        details});
+            return ((BoolWithErrorsResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void MailboxesModifyAsync(string mailboxID, MailboxesGetByIDResult details) {
+            this.MailboxesModifyAsync(mailboxID, details, null);
+        }
+        
+        /// <remarks/>
+        public void MailboxesModifyAsync(string mailboxID, MailboxesGetByIDResult details, object userState) {
+            if ((this.MailboxesModifyOperationCompleted == null)) {
+                this.MailboxesModifyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMailboxesModifyOperationCompleted);
+            }
+            this.InvokeAsync("MailboxesModify", new object[] {
+                        mailboxID,
+                        details}, this.MailboxesModifyOperationCompleted, userState);
+        }
+        
+        private void OnMailboxesModifyOperationCompleted(object arg) {
+            if ((this.MailboxesModifyCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MailboxesModifyCompleted(this, new MailboxesModifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedHostAddressValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionIDValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("UserSpecifiedDomainURLValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://zendatra.com/iService/MailboxesUserErrorsClear", RequestNamespace="http://zendatra.com/iService", ResponseNamespace="http://zendatra.com/iService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BoolWithErrorsResult MailboxesUserErrorsClear(string mailboxID) {
+            object[] results = this.Invoke("MailboxesUserErrorsClear", new object[] {
+                        mailboxID});
+            return ((BoolWithErrorsResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void MailboxesUserErrorsClearAsync(string mailboxID) {
+            this.MailboxesUserErrorsClearAsync(mailboxID, null);
+        }
+        
+        /// <remarks/>
+        public void MailboxesUserErrorsClearAsync(string mailboxID, object userState) {
+            if ((this.MailboxesUserErrorsClearOperationCompleted == null)) {
+                this.MailboxesUserErrorsClearOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMailboxesUserErrorsClearOperationCompleted);
+            }
+            this.InvokeAsync("MailboxesUserErrorsClear", new object[] {
+                        mailboxID}, this.MailboxesUserErrorsClearOperationCompleted, userState);
+        }
+        
+        private void OnMailboxesUserErrorsClearOperationCompleted(object arg) {
+            if ((this.MailboxesUserErrorsClearCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MailboxesUserErrorsClearCompleted(this, new MailboxesUserErrorsClearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -1,0 +1,48 @@
+using System.Web.Services.Protocols;
+using SampleProxy.iService;
+using Xunit;
+
+namespace SampleProxy.Tests {
+    public class SessionTests : StandInTests {
+        // Job 2: the three header members go with every call, and LoginContact's Out header sets SessionIDValue.
+        [Fact]
+        public void HeadersGoWithEveryCall() {
+            service.UserSpecifiedHostAddressValue = new UserSpecifiedHostAddress { value = "10.1.2.3" };
+            service.UserSpecifiedDomainURLValue = new UserSpecifiedDomainURL { value = "http://help.test/" };
+            service.SessionIDValue = new SessionID { value = "s-1" };
+            service.SegmentsGetAll();
+            Assert.Equal("SegmentsGetAll", LastCall.Operation);
+            Assert.Equal("10.1.2.3", LastCall.Headers["UserSpecifiedHostAddress"]);
+            Assert.Equal("http://help.test/", LastCall.Headers["UserSpecifiedDomainURL"]);
+            Assert.Equal("s-1", LastCall.Headers["SessionID"]);
+
+            service.LoginContact("ann@help.test", "secret");
+            string session = service.SessionIDValue.value;
+            Assert.NotEqual("s-1", session);
+            service.LoginLoggedIn();
+            Assert.Equal(session, LastCall.Headers["SessionID"]);
+        }
+
+        // Job 4: sign in, ask whether signed in, sign out and register; an empty email is refused with a fault.
+        [Fact]
+        public void SignInAndSession() {
+            Assert.IsType<LoginContactResult>(service.LoginContact("ann@help.test", "secret"));
+            Assert.Equal("ann@help.test", LastCall.Arguments["contactEmail"]);
+            Assert.Equal("secret", LastCall.Arguments["givenPassword"]);
+            Assert.NotNull(service.SessionIDValue.value);
+
+            var fault = Assert.Throws<SoapException>(() => service.LoginContact("", "secret"));
+            Assert.Contains("contactEmail is empty", fault.Message);
+
+            Assert.IsType<LoginLoggedInResult>(service.LoginLoggedIn());
+            Assert.True(service.LoginLogout());
+            Assert.Equal("LoginLogout", LastCall.Operation);
+
+            BoolWithErrorsResult registered = service.LoginRegister(new[] { new KeyValueOfString { key = "email", value = "bob@help.test" } });
+            Assert.True(registered.success);
+            var inputs = (KeyValueOfString[])LastCall.Arguments["inputs"];
+            Assert.Equal("bob@help.test", inputs[0].value);
+            Assert.NotNull(service.SessionIDValue.value);
+        }
+    }
+}

@@ -7,12 +7,12 @@ namespace SampleProxy.Tests {
         // Job 2: the three header members go with every call, and LoginContact's Out header sets SessionIDValue.
         [Fact]
         public void HeadersGoWithEveryCall() {
-            service.UserSpecifiedHostAddressValue = new UserSpecifiedHostAddress { value = "10.1.2.3" };
+            service.UserSpecifiedHostAddressValue = new UserSpecifiedHostAddress { value = "desk-7.help.test" };
             service.UserSpecifiedDomainURLValue = new UserSpecifiedDomainURL { value = "http://help.test/" };
             service.SessionIDValue = new SessionID { value = "s-1" };
             service.SegmentsGetAll();
             Assert.Equal("SegmentsGetAll", LastCall.Operation);
-            Assert.Equal("10.1.2.3", LastCall.Headers["UserSpecifiedHostAddress"]);
+            Assert.Equal("desk-7.help.test", LastCall.Headers["UserSpecifiedHostAddress"]);
             Assert.Equal("http://help.test/", LastCall.Headers["UserSpecifiedDomainURL"]);
             Assert.Equal("s-1", LastCall.Headers["SessionID"]);
 

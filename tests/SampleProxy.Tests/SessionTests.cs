@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Web.Services.Protocols;
 using SampleProxy.iService;
 using Xunit;
@@ -9,7 +10,6 @@ namespace SampleProxy.Tests {
         public void HeadersGoWithEveryCall() {
             service.UserSpecifiedHostAddressValue = new UserSpecifiedHostAddress { value = "desk-7.help.test" };
             service.UserSpecifiedDomainURLValue = new UserSpecifiedDomainURL { value = "http://help.test/" };
-            service.SessionIDValue = new SessionID { value = "s-1" };
             service.SegmentsGetAll();
             Assert.Equal("SegmentsGetAll", LastCall.Operation);
             Assert.Equal("desk-7.help.test", LastCall.Headers["UserSpecifiedHostAddress"]);
@@ -43,6 +43,37 @@ namespace SampleProxy.Tests {
             var inputs = (KeyValueOfString[])LastCall.Arguments["inputs"];
             Assert.Equal("bob@help.test", inputs[0].value);
             Assert.NotNull(service.SessionIDValue.value);
+        }
+
+        // Job 3: a background call raises its Completed event with the typed result and the user state, or the fault.
+        [Fact]
+        public void BackgroundCallsRaiseTheirCompletedEvents() {
+            service.SegmentsAdd("Sales");
+            service.SegmentsGetByIDCompleted += (sender, e) => completed.Add(e);
+
+            service.SegmentsGetByIDAsync("1", "first");
+            var found = Next<SegmentsGetByIDCompletedEventArgs>();
+            Assert.Null(found.Error);
+            Assert.Equal("first", found.UserState);
+            Assert.Equal("Sales", found.Result.segmentName);
+
+            service.SegmentsGetByIDAsync("9", "second");
+            var missing = Next<SegmentsGetByIDCompletedEventArgs>();
+            Assert.Equal("second", missing.UserState);
+            Assert.Contains("no record with ID 9", Assert.IsType<SoapException>(missing.Error).Message);
+            Assert.Throws<TargetInvocationException>(() => missing.Result);
+        }
+
+        // Job 5: a reset is asked for, and a confirmation without a new password is refused.
+        [Fact]
+        public void PasswordReset() {
+            Assert.True(service.PasswordResetSubmit("ann@help.test", "http://help.test/reset").success);
+            AssertCall("PasswordResetSubmit", "ann@help.test", "http://help.test/reset");
+
+            BoolWithErrorsResult confirmed = service.PasswordResetConfirm("g-1", "");
+            Assert.False(confirmed.success);
+            Assert.Equal(new[] { "newPassword is empty" }, confirmed.errors);
+            AssertCall("PasswordResetConfirm", "g-1", "");
         }
     }
 }

@@ -120,6 +120,8 @@ namespace iServiceStandIn {
                 sessionID = Guid.NewGuid().ToString("N");
             }
             context.Response.ContentType = "text/xml; charset=utf-8";
+            // One connection a call: Mono 6.8's listener was seen to drop a connection that the client used again.
+            context.Response.KeepAlive = false;
             using (XmlWriter writer = XmlWriter.Create(context.Response.OutputStream, new XmlWriterSettings { Encoding = new UTF8Encoding(false) })) {
                 writer.WriteStartElement("soap", "Envelope", SoapNamespace);
                 if (session != null && fault == null) {

@@ -113,5 +113,58 @@ namespace SampleProxy.Tests {
             Assert.Empty(service.MassMailingCampaignGetAll());
             Assert.Throws<SoapException>(() => service.MassMailingCampaignGetByID(campaign.campaignID));
         }
+
+        // Job 25: a click on a mailing's link goes out with the link, the contact, the value and the hash.
+        [Fact]
+        public void MailingLinkClicks() {
+            Assert.IsType<MassMailingLinkClickResult>(service.MassMailingLinkClick("k-1", "c-1", "v", "h-1"));
+            AssertCall("MassMailingLinkClick", "k-1", "c-1", "v", "h-1");
+        }
+
+        // Job 28: the outgoing mail queue: pending and recent mail, a delay and a removal.
+        [Fact]
+        public void OutgoingMailQueue() {
+            Assert.IsType<SmtpOutPendingResult>(service.SmtpOutPending(10, 2));
+            AssertCall("SmtpOutPending", 10, 2);
+            Assert.IsType<SmtpOutPendingResult>(service.SmtpOutRecent());
+            AssertCall("SmtpOutRecent");
+            Assert.IsType<SmtpOutDelayResult>(service.SmtpOutDelay("m-1", 30));
+            AssertCall("SmtpOutDelay", "m-1", 30);
+            Assert.True(service.SmtpOutRemove("m-1").success);
+            AssertCall("SmtpOutRemove", "m-1");
+        }
+
+        // Job 29: mailboxes are added, listed, read, changed and cleared of user errors, blocking and in the background.
+        [Fact]
+        public void Mailboxes() {
+            Assert.True(service.MailboxesAdd("s-1", "pop.help.test", "desk", "pw", "smtp.help.test").success);
+            Assert.Equal(new[] { "popServer is empty" }, service.MailboxesAdd("s-1", "", "desk", "pw", "smtp.help.test").errors);
+            MailboxesList mailbox = Assert.Single(service.MailboxesGetAll());
+            Assert.Equal("pop.help.test", mailbox.popServer);
+            MailboxesGetByIDResult details = service.MailboxesGetByID(mailbox.mailboxID);
+            Assert.Equal("desk", details.loginName);
+            details.smtpServer = "mail.help.test";
+            Assert.True(service.MailboxesModify(mailbox.mailboxID, details).success);
+            Assert.Equal("mail.help.test", service.MailboxesGetByID(mailbox.mailboxID).smtpServer);
+            Assert.True(service.MailboxesUserErrorsClear(mailbox.mailboxID).success);
+            AssertCall("MailboxesUserErrorsClear", mailbox.mailboxID);
+
+            service.MailboxesGetAllCompleted += (sender, e) => completed.Add(e);
+            service.MailboxesGetByIDCompleted += (sender, e) => completed.Add(e);
+            service.MailboxesModifyCompleted += (sender, e) => completed.Add(e);
+            service.MailboxesUserErrorsClearCompleted += (sender, e) => completed.Add(e);
+            service.MailboxesGetAllAsync("all");
+            var all = Next<MailboxesGetAllCompletedEventArgs>();
+            Assert.Equal("all", all.UserState);
+            Assert.Equal(mailbox.mailboxID, Assert.Single(all.Result).mailboxID);
+            details.popServer = "pop2.help.test";
+            service.MailboxesModifyAsync(mailbox.mailboxID, details);
+            Assert.True(Next<MailboxesModifyCompletedEventArgs>().Result.success);
+            service.MailboxesGetByIDAsync(mailbox.mailboxID);
+            Assert.Equal("pop2.help.test", Next<MailboxesGetByIDCompletedEventArgs>().Result.popServer);
+            service.MailboxesUserErrorsClearAsync("9");
+            Assert.True(Next<MailboxesUserErrorsClearCompletedEventArgs>().Result.success);
+            AssertCall("MailboxesUserErrorsClear", "9");
+        }
     }
 }

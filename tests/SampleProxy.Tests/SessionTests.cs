@@ -75,5 +75,22 @@ namespace SampleProxy.Tests {
             Assert.Equal(new[] { "newPassword is empty" }, confirmed.errors);
             AssertCall("PasswordResetConfirm", "g-1", "");
         }
+
+        // Job 26: a form is shown and submitted; its session header goes both ways and keeps a session that was sent.
+        [Fact]
+        public void Forms() {
+            var inputs = new[] { new KeyValueOfString { key = "name", value = "Ann" } };
+            Assert.IsType<FormsDisplayResult>(service.FormsDisplay("f-1", inputs));
+            Assert.Equal("f-1", LastCall.Arguments["formID"]);
+            Assert.Equal("Ann", Assert.Single((KeyValueOfString[])LastCall.Arguments["inputs"]).value);
+
+            Assert.IsType<FormsSubmitResult>(service.FormsSubmit("f-1", inputs, new[] { new AttachmentUpload() }));
+            AssertCall("FormsSubmit", "f-1", typeof(KeyValueOfString[]), typeof(AttachmentUpload[]));
+            Assert.Equal("s-1", service.SessionIDValue.value);
+            service.SessionIDValue = null;
+            service.FormsSubmit("f-2", inputs, new AttachmentUpload[0]);
+            Assert.False(LastCall.Headers.ContainsKey("SessionID"));
+            Assert.NotNull(service.SessionIDValue.value);
+        }
     }
 }

@@ -8,6 +8,10 @@ using iServiceStandIn;
 using SampleProxy.iService;
 using Xunit;
 
+// One test at a time: Mono 6.8, building the proxy's serializers on several threads at once, was seen to fail
+// with "Method has zero rva".
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SampleProxy.Tests {
     // Starts the iService stand-in in-process on a free loopback port, and a proxy pointed at it, for each test.
     public abstract class StandInTests : IDisposable {

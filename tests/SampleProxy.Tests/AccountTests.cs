@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SampleProxy.Tests {
     public class AccountTests : StandInTests {
-        // Job 6: the signed-in contact reads and sets its details and subscriptions.
+        // The signed-in contact reads and sets its details and subscriptions.
         [Fact]
         public void MyAccountDetailsAndSubscriptions() {
             Assert.IsType<CustomerInfoGetDetailsResult>(service.MyAccountGetDetails());
@@ -20,7 +20,7 @@ namespace SampleProxy.Tests {
             AssertCall("MyAccountSetSubscriptions", typeof(MyAccountSetSubscriptionsParameter));
         }
 
-        // Job 7: the signed-in contact's threads, one whole thread, and one message's details.
+        // The signed-in contact's threads, one whole thread, and one message's details.
         [Fact]
         public void MyAccountHistory() {
             Assert.IsType<InteractionHistoryGetThreadsResult>(service.MyAccountHistoryGetThreads(20, 2, new[] { new ThreadSortColumn() }, true));
@@ -31,7 +31,7 @@ namespace SampleProxy.Tests {
             AssertCall("MyAccountHistoryGetDetails", "i-8");
         }
 
-        // Job 8: the search fields, a search by login, and the plain and advanced customer searches.
+        // The search fields, a search by login, and the plain and advanced customer searches.
         [Fact]
         public void CustomerSearch() {
             Assert.Empty(service.CustomerInfoGetSearchFields());
@@ -44,7 +44,7 @@ namespace SampleProxy.Tests {
             AssertCall("CustomerInfoSearchAdvanced", typeof(SearchAdvancedParameter), 25, 3, typeof(ContactSortColumn[]), false);
         }
 
-        // Job 9: an agent reads and sets a customer's details and subscriptions.
+        // An agent reads and sets a customer's details and subscriptions.
         [Fact]
         public void CustomerDetailsAndSubscriptions() {
             Assert.IsType<CustomerInfoGetDetailsResult>(service.CustomerInfoGetDetails("c-1"));

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SampleProxy.Tests {
     public class ConnectTests {
-        // Job 1: the URL comes from the setting, and default credentials follow the local-address rule.
+        // The URL comes from the setting, and default credentials follow the local-address rule.
         [Fact]
         public void UrlComesFromTheSettingAndCredentialsFollowTheLocalAddressRule() {
             var service = new iService.iService();

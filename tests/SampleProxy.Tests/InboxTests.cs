@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SampleProxy.Tests {
     public class InboxTests : StandInTests {
-        // Job 13: the agent's queue: counts, next messages, the three boxes, details, agents, stock responses, answers.
+        // The agent's queue: counts, next messages, the three boxes, details, agents, stock responses, answers.
         [Fact]
         public void AgentInbox() {
             service.AgentsAdd("bo@help.test", "t-1", "pw");
@@ -30,7 +30,7 @@ namespace SampleProxy.Tests {
             AssertCall("MessageQueueAnswerMyQueue", "i-3", typeof(MessageQueueAnswer));
         }
 
-        // Job 14: a supervisor's topics, the messages under one, and its agents.
+        // A supervisor's topics, the messages under one, and its agents.
         [Fact]
         public void QueueSupervision() {
             service.AgentsAdd("bo@help.test", "t-1", "pw");
@@ -41,7 +41,7 @@ namespace SampleProxy.Tests {
             Assert.Equal("1", Assert.Single(service.MessageQueueSuperviseGetAgents("t-9")).contactID);
         }
 
-        // Job 15: the properties of an agent's email form, a new agent email, and a question.
+        // The properties of an agent's email form, a new agent email, and a question.
         [Fact]
         public void AgentEmailAndQuestions() {
             Assert.Empty(service.AgentEmailGetProperties("t-1", true));
@@ -52,7 +52,7 @@ namespace SampleProxy.Tests {
             AssertCall("AskAQuestionSubmit", typeof(AgentEmailCreateDetails));
         }
 
-        // Job 16: the search fields and statuses, and the plain and advanced message searches.
+        // The search fields and statuses, and the plain and advanced message searches.
         [Fact]
         public void MessageSearch() {
             Assert.Empty(service.MessageSearchGetSearchFields());
@@ -65,7 +65,7 @@ namespace SampleProxy.Tests {
             AssertCall("MessageSearchSearchAdvanced", typeof(SearchAdvancedParameter), 50, 2, typeof(ThreadSortColumn[]), true);
         }
 
-        // Job 17: an outside expert reads a forwarded message and its attachment, and answers it.
+        // An outside expert reads a forwarded message and its attachment, and answers it.
         [Fact]
         public void ForwardToAnOutsideExpert() {
             Assert.IsType<MessageQueueGetDetailsResult>(service.ForwardExternalGetDetails("m-1"));

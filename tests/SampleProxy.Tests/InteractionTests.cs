@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SampleProxy.Tests {
     public class InteractionTests : StandInTests {
-        // Job 10: a contact is added and given its segments.
+        // A contact is added and given its segments.
         [Fact]
         public void Contacts() {
             Assert.True(service.ContactsAdd("t-1").success);
@@ -12,7 +12,7 @@ namespace SampleProxy.Tests {
             AssertCall("ContactsMembership", "c-1", new[] { "s-1", "s-2" });
         }
 
-        // Job 11: a contact's threads, a whole thread, a message, its properties, and an imported interaction.
+        // A contact's threads, a whole thread, a message, its properties, and an imported interaction.
         [Fact]
         public void InteractionHistory() {
             Assert.IsType<InteractionHistoryGetThreadsResult>(service.InteractionHistoryGetThreads("c-1", 10, 1, new ThreadSortColumn[0], false));
@@ -29,7 +29,7 @@ namespace SampleProxy.Tests {
             AssertCall("InteractionHistoryImport", typeof(InteractionHistoryImportDetails));
         }
 
-        // Job 12: an interaction's status changes and attachment, and its deletion.
+        // An interaction's status changes and attachment, and its deletion.
         [Fact]
         public void Interactions() {
             Assert.Empty(service.InteractionGetStatusAudit("i-1"));
@@ -40,7 +40,7 @@ namespace SampleProxy.Tests {
             AssertCall("InteractionDeleteConfirm", "i-1");
         }
 
-        // Job 18: the knowledge base's topics, search, answers, feedback, subscriptions and notifications.
+        // The knowledge base's topics, search, answers, feedback, subscriptions and notifications.
         [Fact]
         public void KnowledgeBase() {
             Assert.Empty(service.FindAnswersGetTopics("en", true));

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SampleProxy.Tests {
     public class MailingTests : StandInTests {
-        // Job 19: each run of the mail processor goes out with its tenant, run ID and time limit.
+        // Each run of the mail processor goes out with its tenant, run ID and time limit.
         [Fact]
         public void MailProcessorRuns() {
             Assert.IsType<MailProcessorCampaignsResult>(service.MailProcessorCampaigns("t-1", "g-1", 1000));
@@ -21,7 +21,7 @@ namespace SampleProxy.Tests {
             AssertCall("MailProcessorMassMailing", "t-1", "g-6", 6000);
         }
 
-        // Job 20: mailing lists are added, listed, read, renamed and deleted; an unknown ID is refused.
+        // Mailing lists are added, listed, read, renamed and deleted; an unknown ID is refused.
         [Fact]
         public void MassMailingLists() {
             Assert.True(service.MassMailingListAdd("Spring").success);
@@ -41,7 +41,7 @@ namespace SampleProxy.Tests {
             Assert.Equal(new[] { "no record with ID 1" }, service.MassMailingListDeleteConfirm("1").errors);
         }
 
-        // Job 21: mailing criteria, and the criteria of a list.
+        // Mailing criteria, and the criteria of a list.
         [Fact]
         public void MassMailingCriteria() {
             Assert.True(service.MassMailingCriteriaAdd("Buyers").success);
@@ -59,7 +59,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.MassMailingCriteriaGetByID(criteria.criteriaID));
         }
 
-        // Job 22: mailing messages.
+        // Mailing messages.
         [Fact]
         public void MassMailingMessages() {
             Assert.True(service.MassMailingMessageAdd("Welcome").success);
@@ -76,7 +76,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.MassMailingMessageGetByID(message.messageID));
         }
 
-        // Job 23: mailings, their sending and their criteria check.
+        // Mailings, their sending and their criteria check.
         [Fact]
         public void Mailings() {
             Assert.True(service.MassMailingMailingAdd("June").success);
@@ -97,7 +97,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.MassMailingMailingGetByID(mailing.mailingID));
         }
 
-        // Job 24: campaigns.
+        // Campaigns.
         [Fact]
         public void Campaigns() {
             Assert.True(service.MassMailingCampaignAdd("Autumn").success);
@@ -114,14 +114,14 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.MassMailingCampaignGetByID(campaign.campaignID));
         }
 
-        // Job 25: a click on a mailing's link goes out with the link, the contact, the value and the hash.
+        // A click on a mailing's link goes out with the link, the contact, the value and the hash.
         [Fact]
         public void MailingLinkClicks() {
             Assert.IsType<MassMailingLinkClickResult>(service.MassMailingLinkClick("k-1", "c-1", "v", "h-1"));
             AssertCall("MassMailingLinkClick", "k-1", "c-1", "v", "h-1");
         }
 
-        // Job 28: the outgoing mail queue: pending and recent mail, a delay and a removal.
+        // The outgoing mail queue: pending and recent mail, a delay and a removal.
         [Fact]
         public void OutgoingMailQueue() {
             Assert.IsType<SmtpOutPendingResult>(service.SmtpOutPending(10, 2));
@@ -134,7 +134,7 @@ namespace SampleProxy.Tests {
             AssertCall("SmtpOutRemove", "m-1");
         }
 
-        // Job 29: mailboxes are added, listed, read, changed and cleared of user errors, blocking and in the background.
+        // Mailboxes are added, listed, read, changed and cleared of user errors, blocking and in the background.
         [Fact]
         public void Mailboxes() {
             Assert.True(service.MailboxesAdd("s-1", "pop.help.test", "desk", "pw", "smtp.help.test").success);

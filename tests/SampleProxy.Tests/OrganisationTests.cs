@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SampleProxy.Tests {
     public class OrganisationTests : StandInTests {
-        // Job 27: service levels, and the contact properties they may use.
+        // Service levels, and the contact properties they may use.
         [Fact]
         public void ServiceLevels() {
             service.ContactPropertyDefinitionsAdd("Tier", "s-1");
@@ -23,7 +23,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.ServiceLevelsGetByID(level.serviceLevelID));
         }
 
-        // Job 30: departments.
+        // Departments.
         [Fact]
         public void Departments() {
             Assert.True(service.DepartmentsAdd("Billing").success);
@@ -36,7 +36,7 @@ namespace SampleProxy.Tests {
             Assert.Equal("Accounts", service.DepartmentsGetByID(department.departmentID).name);
         }
 
-        // Job 31: agents, the agent types, the segments, and an agent's sign-out.
+        // Agents, the agent types, the segments, and an agent's sign-out.
         [Fact]
         public void Agents() {
             service.ContactTypesAdd("Supervisor");
@@ -55,7 +55,7 @@ namespace SampleProxy.Tests {
             AssertCall("AgentsLogout", agent.contactID);
         }
 
-        // Job 32: an agent's settings, as a property list and in one structure.
+        // An agent's settings, as a property list and in one structure.
         [Fact]
         public void AgentSettings() {
             Assert.IsType<CustomerInfoGetDetailsResult>(service.AgentsGetSettings("a-1"));
@@ -66,14 +66,14 @@ namespace SampleProxy.Tests {
             AssertCall("AgentsSetSettingsAdvanced", "a-1", typeof(CustomerInfoSetDetailsAdvancedParameter));
         }
 
-        // Job 33: the access rights.
+        // The access rights.
         [Fact]
         public void AccessRights() {
             Assert.Empty(service.AccessRightsGetAll());
             AssertCall("AccessRightsGetAll");
         }
 
-        // Job 34: contact types.
+        // Contact types.
         [Fact]
         public void ContactTypes() {
             Assert.True(service.ContactTypesAdd("Customer").success);
@@ -86,7 +86,7 @@ namespace SampleProxy.Tests {
             Assert.Equal("Partner", service.ContactTypesGetByID(type.contactTypeID).typeName);
         }
 
-        // Job 35: segments.
+        // Segments.
         [Fact]
         public void Segments() {
             Assert.True(service.SegmentsAdd("Sales").success);
@@ -99,7 +99,7 @@ namespace SampleProxy.Tests {
             Assert.Equal("Support", service.SegmentsGetByID(segment.segmentID).segmentName);
         }
 
-        // Job 36: the website's password-reset notifications and mailboxes, and all its topics.
+        // The website's password-reset notifications and mailboxes, and all its topics.
         [Fact]
         public void WebsiteSettings() {
             service.AutoResponsesAdd("Reset", "s-1");
@@ -110,7 +110,7 @@ namespace SampleProxy.Tests {
             Assert.Equal("Billing", Assert.Single(service.WebsitesGetAllTopics()).topicName);
         }
 
-        // Job 37: skills, and the interaction properties they may use.
+        // Skills, and the interaction properties they may use.
         [Fact]
         public void Skills() {
             service.InteractionPropertyDefinitionsAdd("Language", "s-1");
@@ -129,7 +129,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.SkillsGetByID(skill.skillID));
         }
 
-        // Job 38: additional details.
+        // Additional details.
         [Fact]
         public void AdditionalDetails() {
             Assert.True(service.AdditionalDetailsAdd("Phone").success);

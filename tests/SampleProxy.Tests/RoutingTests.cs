@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SampleProxy.Tests {
     public class RoutingTests : StandInTests {
-        // Job 39: alerts, and the topics they may watch.
+        // Alerts, and the topics they may watch.
         [Fact]
         public void Alerts() {
             service.TopicsAdd("Billing", "s-1", "0");
@@ -19,7 +19,7 @@ namespace SampleProxy.Tests {
             Assert.Equal("Billing", Assert.Single(service.AlertsGetTopics()).topicName);
         }
 
-        // Job 40: automatic replies, by segment and by filter.
+        // Automatic replies, by segment and by filter.
         [Fact]
         public void AutomaticReplies() {
             Assert.True(service.AutoResponsesAdd("Thanks", "s-1").success);
@@ -37,7 +37,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.AutoResponsesGetByID(response.responseID));
         }
 
-        // Job 41: contact property definitions, the agents' settings among them, and their value types.
+        // Contact property definitions, the agents' settings among them, and their value types.
         [Fact]
         public void ContactPropertyDefinitions() {
             Assert.True(service.ContactPropertyDefinitionsAdd("Tier", "s-1").success);
@@ -57,7 +57,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.ContactPropertyDefinitionsGetByID(property.propertyID));
         }
 
-        // Job 42: interaction property definitions.
+        // Interaction property definitions.
         [Fact]
         public void InteractionPropertyDefinitions() {
             Assert.True(service.InteractionPropertyDefinitionsAdd("Priority", "s-1").success);
@@ -75,7 +75,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.InteractionPropertyDefinitionsGetByID(property.propertyID));
         }
 
-        // Job 43: filters.
+        // Filters.
         [Fact]
         public void Filters() {
             Assert.True(service.FiltersAdd("Spam", "s-1").success);
@@ -93,7 +93,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.FiltersGetByID(filter.filterID));
         }
 
-        // Job 44: filter groups, blocking and in the background.
+        // Filter groups, blocking and in the background.
         [Fact]
         public void FilterGroups() {
             Assert.True(service.FiltersGroupsAdd("Inbound", "s-1").success);
@@ -121,7 +121,7 @@ namespace SampleProxy.Tests {
             Assert.Equal("Returns", Assert.Single(service.FiltersGroupsGetAll("s-2")).filterName);
         }
 
-        // Job 45: stock responses of a segment and of an agent, found, read, changed and deleted.
+        // Stock responses of a segment and of an agent, found, read, changed and deleted.
         [Fact]
         public void StockResponses() {
             Assert.True(service.StockResponsesAddToSegment("Hello", "s-1").success);
@@ -144,7 +144,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<SoapException>(() => service.StockResponsesGetByID(hello.stockResponseID));
         }
 
-        // Job 46: topics, and the skills, service levels, properties, replies and notifications they may use.
+        // Topics, and the skills, service levels, properties, replies and notifications they may use.
         [Fact]
         public void Topics() {
             service.SkillsAdd("French");

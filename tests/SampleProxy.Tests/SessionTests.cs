@@ -5,7 +5,7 @@ using Xunit;
 
 namespace SampleProxy.Tests {
     public class SessionTests : StandInTests {
-        // Job 2: the three header members go with every call, and LoginContact's Out header sets SessionIDValue.
+        // The three header members go with every call, and LoginContact's Out header sets SessionIDValue.
         [Fact]
         public void HeadersGoWithEveryCall() {
             service.UserSpecifiedHostAddressValue = new UserSpecifiedHostAddress { value = "desk-7.help.test" };
@@ -23,7 +23,7 @@ namespace SampleProxy.Tests {
             Assert.Equal(session, LastCall.Headers["SessionID"]);
         }
 
-        // Job 4: sign in, ask whether signed in, sign out and register; an empty email is refused with a fault.
+        // Sign in, ask whether signed in, sign out and register; an empty email is refused with a fault.
         [Fact]
         public void SignInAndSession() {
             Assert.IsType<LoginContactResult>(service.LoginContact("ann@help.test", "secret"));
@@ -45,7 +45,7 @@ namespace SampleProxy.Tests {
             Assert.NotNull(service.SessionIDValue.value);
         }
 
-        // Job 3: a background call raises its Completed event with the typed result and the user state, or the fault.
+        // A background call raises its Completed event with the typed result and the user state, or the fault.
         [Fact]
         public void BackgroundCallsRaiseTheirCompletedEvents() {
             service.SegmentsAdd("Sales");
@@ -64,7 +64,7 @@ namespace SampleProxy.Tests {
             Assert.Throws<TargetInvocationException>(() => missing.Result);
         }
 
-        // Job 5: a reset is asked for, and a confirmation without a new password is refused.
+        // A reset is asked for, and a confirmation without a new password is refused.
         [Fact]
         public void PasswordReset() {
             Assert.True(service.PasswordResetSubmit("ann@help.test", "http://help.test/reset").success);
@@ -76,7 +76,7 @@ namespace SampleProxy.Tests {
             AssertCall("PasswordResetConfirm", "g-1", "");
         }
 
-        // Job 26: a form is shown and submitted; its session header goes both ways and keeps a session that was sent.
+        // A form is shown and submitted; its session header goes both ways and keeps a session that was sent.
         [Fact]
         public void Forms() {
             var inputs = new[] { new KeyValueOfString { key = "name", value = "Ann" } };
